@@ -72,4 +72,76 @@ namespace Torritix.Services.Ph.Ome.WebCaseGenerationNative {
         [System.ServiceModel.OperationContractAttribute(Action="http://ph.services.torritix.com/Server/GetDiagRecommendationOperation", ReplyAction="http://ph.services.torritix.com/Server/WebCaseGeneration/GetDiagRecommendationOperationResponse")]
         System.Threading.Tasks.Task<GetDiagRecommendationOperationResponse> GetDiagRecommendationOperationAsync(GetDiagRecommendationOperationRequest request);
     }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AlertOperation", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class AlertOperationRequest {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AlertOperationResponse", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class AlertOperationResponse {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="QueryCaseOperation", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class QueryCaseOperationRequest {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="QueryCaseOperationResponse", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class QueryCaseOperationResponse {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeviceOperation", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class DeviceOperationRequest {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeviceOperationResponse", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class DeviceOperationResponse {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RegisterForCloudUI", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class RegisterForCloudUIRequest {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RegisterForCloudUIResponse", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class RegisterForCloudUIResponse {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRegistrationInfoOperation", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class GetRegistrationInfoOperationRequest {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRegistrationInfoOperationResponse", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class GetRegistrationInfoOperationResponse {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeRegisterOperation", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class DeRegisterOperationRequest {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeRegisterOperationResponse", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class DeRegisterOperationResponse {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecommendationOperation", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class GetRecommendationOperationRequest {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetRecommendationOperationResponse", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class GetRecommendationOperationResponse {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetWarrantyInfoOperation", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class GetWarrantyInfoOperationRequest {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetWarrantyInfoOperationResponse", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class GetWarrantyInfoOperationResponse {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDiagRecommendationOperation", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class GetDiagRecommendationOperationRequest {
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetDiagRecommendationOperationResponse", WrapperNamespace="http://ph.services.torritix.com/Server/", IsWrapped=true)]
+    public partial class GetDiagRecommendationOperationResponse {
+    }
 }
